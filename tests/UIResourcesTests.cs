@@ -1,0 +1,35 @@
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
+using SDK.Demo.AddOn.Properties;
+using Xunit;
+
+namespace SDK.Demo.AddOn.Tests {
+    public class UIResourcesTests {
+        private static string[] ReadAllTexts() {
+            return typeof(UIResources)
+                .GetProperties(BindingFlags.Static | BindingFlags.NonPublic)
+                .Where(p => p.PropertyType == typeof(string))
+                .Select(p => p.Name + "=" + (string)p.GetValue(null))
+                .ToArray();
+        }
+
+        [Fact]
+        public void EveryTextIsReadFromTheEmbeddedResources() {
+            var texts = ReadAllTexts();
+            Assert.All(texts, t => Assert.DoesNotMatch("=$", t));
+        }
+
+        [Fact]
+        public void CultureWithoutTranslationFallsBackToNeutralTexts() {
+            var neutral = ReadAllTexts();
+            UIResources.Culture = new CultureInfo("de-DE");
+            try {
+                Assert.Equal(neutral, ReadAllTexts());
+                Assert.Equal("Trigger weight", UIResources.NAME_TRIGGERWEIGHT);
+            } finally {
+                UIResources.Culture = null;
+            }
+        }
+    }
+}
