@@ -6,18 +6,18 @@ using Xunit;
 
 namespace SDK.Demo.AddOn.Tests {
     public class UIResourcesTests {
-        private static string[] ReadAllTexts() {
+        private static (string Name, string Text)[] ReadAllTexts() {
             return typeof(UIResources)
                 .GetProperties(BindingFlags.Static | BindingFlags.NonPublic)
                 .Where(p => p.PropertyType == typeof(string))
-                .Select(p => p.Name + "=" + (string)p.GetValue(null))
+                .Select(p => (p.Name, (string)p.GetValue(null)))
                 .ToArray();
         }
 
         [Fact]
         public void EveryTextIsReadFromTheEmbeddedResources() {
             var texts = ReadAllTexts();
-            Assert.All(texts, t => Assert.DoesNotMatch("=$", t));
+            Assert.All(texts, t => Assert.False(string.IsNullOrEmpty(t.Text), t.Name));
         }
 
         [Fact]
